@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using studentshub.Models;
+
+namespace studentshub.Controllers
+{
+    public class DashboardController : Controller
+    {
+        dashboard adb = new dashboard();
+        Database1Entities4 ctx = new Database1Entities4();
+
+        public ActionResult stu()
+        {
+            return View(adb.getstuList());
+        }
+        public ActionResult rep()
+        {
+            return View(adb.getrepList());
+        }
+        public ActionResult admin()
+        {
+            return View(adb.getadminList());
+        }
+
+        public ActionResult apps()
+        {
+            return View(adb.getAppList());
+        }
+
+        [HttpGet]
+        public ActionResult dele(int id)
+        {
+            User x = ctx.Users.SingleOrDefault(p => p.UId == id);
+            ctx.Users.Remove(x);
+            ctx.SaveChanges();
+            return RedirectToAction("index", "Dashboard");
+        }
+        
+        public ActionResult apply ()
+        {
+            return View();
+        }
+
+        public ActionResult do_apply (application app)
+        {
+            adb.Addapp(app);
+            return RedirectToAction("index", "Home");
+        }
+
+        [HttpGet]
+        public ActionResult reviews(int ch)
+        {
+            if (ch == 2)
+            {
+                return View(adb.getrevpubList());
+            }
+            else
+            {
+                return View(adb.getrevwaitList());
+            }
+        }
+    }
+}

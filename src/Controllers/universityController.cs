@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using studentshub.Models;
+using System.IO;
+
+namespace studentshub.Controllers
+{
+    public class universityController : Controller
+    {
+        Database1Entities4 ctx = new Database1Entities4();
+        institute ins = new institute();
+
+        public ActionResult Index()
+        {
+            dashboard adb = new dashboard();
+            return View(adb.getInsList());
+        }
+        public ActionResult add()
+        {
+            return View();
+        }
+
+
+        [HttpPost]
+        public ActionResult do_add(institute obj)
+        {
+            dashboard adb = new dashboard();
+            // get file from request object
+            HttpPostedFileBase file = Request.Files[0];
+
+            // get name of posted file
+            if (file != null)
+            {
+                string fname = Path.GetFileName(file.FileName);
+
+                // construct server path with file name
+                string spath = Server.MapPath("~/Images/") + fname;
+
+                // save the file to the server
+                file.SaveAs(spath);
+
+                obj.image = fname;
+            }
+           
+
+            adb.AddIns(obj);
+            return RedirectToAction("", "university");
+        }
+
+        [HttpGet]
+        public ActionResult dele(int id)
+        {
+            institute x = ctx.institutes.SingleOrDefault(p => p.IId == id);
+            ctx.institutes.Remove(x);
+            ctx.SaveChanges();
+            return RedirectToAction("", "university");
+        }
+    }
+
+}

@@ -35,7 +35,7 @@ namespace studentshub.Controllers
             User x = ctx.Users.SingleOrDefault(p => p.UId == id);
             ctx.Users.Remove(x);
             ctx.SaveChanges();
-            return RedirectToAction("index", "Dashboard");
+            return RedirectToAction("admin", "Dashboard");
         }
         
         public ActionResult apply ()

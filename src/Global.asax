@@ -1,0 +1,1 @@
+<%@ Application Inherits="studentshub.MvcApplication" Language="C#" %>

@@ -13,14 +13,20 @@ namespace studentshub.Controllers
 
         public ActionResult stu()
         {
+            if (!(Session["role"] is int r && (r == 3 || r == 1)))
+                return RedirectToAction("login", "Home");
             return View(adb.getstuList());
         }
         public ActionResult rep()
         {
+            if (!(Session["role"] is int r && (r == 2 || r == 1)))
+                return RedirectToAction("login", "Home");
             return View(adb.getrepList());
         }
         public ActionResult admin()
         {
+            if ((Session["role"] as int?) != 1)
+                return RedirectToAction("login", "Home");
             return View(adb.getadminList());
         }
 
@@ -32,8 +38,11 @@ namespace studentshub.Controllers
         [HttpGet]
         public ActionResult dele(int id)
         {
+            if ((Session["role"] as int?) != 1)
+                return RedirectToAction("login", "Home");
             User x = ctx.Users.SingleOrDefault(p => p.UId == id);
-            ctx.Users.Remove(x);
+            if (x != null)
+                ctx.Users.Remove(x);
             ctx.SaveChanges();
             return RedirectToAction("admin", "Dashboard");
         }
@@ -60,6 +69,13 @@ namespace studentshub.Controllers
             {
                 return View(adb.getrevwaitList());
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ctx.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 using System.Web.Mvc;
 using studentshub.Models;
 
@@ -41,6 +42,8 @@ namespace studentshub.Controllers
         }
         public ActionResult do_register(User obj)
         {
+            if (obj.role == 1 && (Session["role"] as int?) != 1)
+                return RedirectToAction("register", "Home");
             LoginClass lg = new LoginClass();
             lg.AddUser(obj);
             return RedirectToAction("index","Home");
@@ -48,7 +51,7 @@ namespace studentshub.Controllers
         public ActionResult validate(User obj)
         {
             User u = ctx.Users.FirstOrDefault(x => x.email == obj.email);
-            if (u != null && u.password.Equals(obj.password))
+            if (u != null && obj.password != null && Crypto.VerifyHashedPassword(u.password, obj.password))
             {
                 Session["role"] = u.role;
                 Session["email"] = u.email;
@@ -80,6 +83,13 @@ namespace studentshub.Controllers
         {
             inst = ctx.institutes.ToList();
             return RedirectToAction("index", "Home");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ctx.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

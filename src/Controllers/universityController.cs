@@ -29,12 +29,15 @@ namespace studentshub.Controllers
         {
             dashboard adb = new dashboard();
             // get file from request object
-            HttpPostedFileBase file = Request.Files[0];
+            HttpPostedFileBase file = Request.Files.Count > 0 ? Request.Files[0] : null;
 
-            // get name of posted file
-            if (file != null)
+            // name a posted picture by a new id, keeping its type
+            if (file != null && file.ContentLength > 0)
             {
-                string fname = Path.GetFileName(file.FileName);
+                string ext = Path.GetExtension(file.FileName).ToLower();
+                if (!new[] { ".gif", ".jpg", ".jpeg", ".png" }.Contains(ext))
+                    return View("add");
+                string fname = Guid.NewGuid() + ext;
 
                 // construct server path with file name
                 string spath = Server.MapPath("~/Images/") + fname;
@@ -53,10 +56,20 @@ namespace studentshub.Controllers
         [HttpGet]
         public ActionResult dele(int id)
         {
+            if ((Session["role"] as int?) != 1)
+                return RedirectToAction("login", "Home");
             institute x = ctx.institutes.SingleOrDefault(p => p.IId == id);
-            ctx.institutes.Remove(x);
+            if (x != null)
+                ctx.institutes.Remove(x);
             ctx.SaveChanges();
             return RedirectToAction("", "university");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ctx.Dispose();
+            base.Dispose(disposing);
         }
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 
 namespace studentshub.Models
 {
@@ -13,7 +14,7 @@ namespace studentshub.Models
         {
             try
             {
-                u = ctx.Users.First(x => x.display == obj.display && x.password == obj.password);
+                u = ctx.Users.Where(x => x.display == obj.display).AsEnumerable().First(x => Crypto.VerifyHashedPassword(x.password, obj.password));
                 return u;
             }
             catch (Exception)
@@ -23,6 +24,8 @@ namespace studentshub.Models
         }
         public User AddUser(User obj)
         {
+            if (obj.password != null)
+                obj.password = Crypto.HashPassword(obj.password);
             ctx.Users.Add(obj);
             ctx.SaveChanges();
             return ctx.Users.First(x => x.display == obj.display);

@@ -83,15 +83,13 @@ namespace studentshub.Models
         {
             ctx.institutes.Add(obj);
             ctx.SaveChanges();
-            institute ins = ctx.institutes.First(x => x.name == obj.name);
-            return ins;
+            return ctx.institutes.First(x => x.name == obj.name);
         }
         public application Addapp(application obj)
         {
             ctx.applications.Add(obj);
             ctx.SaveChanges();
-            application ins = ctx.applications.First(x => x.institute == obj.institute);
-            return ins;
+            return ctx.applications.First(x => x.institute == obj.institute);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace studentshub.Models
         Database1Entities4 ctx = new Database1Entities4();
         User u = new User();
 
-        public User checkUserExit(User obj)
+        public User checkUserExists(User obj)
         {
             try
             {
